@@ -64,7 +64,7 @@ namespace Rendario.Applications.Perseus.Plugin.XT.Views.Converters
                     }
 				default:
 					{
-						return "Uknown";
+						return "Unknown";
 					}
 			}
 		}
