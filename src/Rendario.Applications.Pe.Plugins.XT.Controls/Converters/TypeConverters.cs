@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Windows;
 using System.Windows.Data;
 
 using Rendario.Applications.SAL;
@@ -260,7 +261,12 @@ namespace Rendario.Applications.Perseus.Plugin.XT.Views.Converters
 			{
 				string val = (string)value;
 				string[] vals = val.Split(new[] { DimSeparator }, StringSplitOptions.RemoveEmptyEntries);
-				var res = new ScanResolution(int.Parse(vals[0]), int.Parse(vals[1]));
+				int width, height;
+				if (vals.Length < 2 || !int.TryParse(vals[0], out width) || !int.TryParse(vals[1], out height))
+				{
+					return DependencyProperty.UnsetValue;
+				}
+				var res = new ScanResolution(width, height);
 				return res;
 			}
 			else
